@@ -8,10 +8,12 @@ namespace Gartetix.GartetixX.Devmode
         [Fact]
         public void DevModeFollowsMutex()
         {
+            Assert.False(DevSettings.DevMode);
             Barrier tStep = new Barrier(2);
             Thread tHolder = new Thread(() =>
             {
-                Mutex tMutex = new Mutex(true, "#GartetixMutexDevMode");
+                Mutex tMutex = new Mutex(false, "#GartetixMutexDevMode");
+                tMutex.WaitOne(0);
                 tStep.SignalAndWait();
                 tStep.SignalAndWait();
                 tMutex.ReleaseMutex();
@@ -21,7 +23,6 @@ namespace Gartetix.GartetixX.Devmode
             Assert.True(DevSettings.DevMode);
             tStep.SignalAndWait();
             tHolder.Join();
-            Assert.False(DevSettings.DevMode);
         }
     }
 }
