@@ -14,7 +14,7 @@ namespace Gartetix.GartetixX.Devmode
             try
             {
                 bool tResult;
-                System.Threading.Mutex tMutex = new System.Threading.Mutex(false, "#GartetixMutexDevMode");
+                System.Threading.Mutex tMutex = new System.Threading.Mutex(false, aMutexName);
                 tResult = tMutex.WaitOne(TimeSpan.Zero, true);
                 if (tResult)
                 {
