@@ -13,9 +13,8 @@ namespace Gartetix.GartetixX.Devmode
         {
             try
             {
-                bool tResult;
                 System.Threading.Mutex tMutex = new System.Threading.Mutex(false, aMutexName);
-                tResult = tMutex.WaitOne(TimeSpan.Zero, true);
+                bool tResult = tMutex.WaitOne(TimeSpan.Zero, true);
                 if (tResult)
                 {
                     tMutex.ReleaseMutex();
